@@ -193,19 +193,19 @@ namespace Project1047.Business.Entities.Generated
 
             this._ProductResourceID = 0;
 
-            this._DateAdded = (DateTime?)null;
+            this._DateAdded = null;
 
-            this._DateModified = (DateTime?)null;
+            this._DateModified = null;
 
-            this._UpdatedBy = (int?)null;
+            this._UpdatedBy = null;
 
             this.Name = "";
-            this.URL = (string)null;
-            this.FileSize = (long?)null;
-            this.DisplayName = (string)null;
+            this.URL = null;
+            this.FileSize = null;
+            this.DisplayName = null;
             this.DisplayOrder = 0;
             this.IsEnabled = false;
-            this.TransactionID = (int?)null;
+            this.TransactionID = null;
 
         }
         #endregion

@@ -140,15 +140,15 @@ namespace Project1047.Business.Entities.Generated
 		public CEUserDetail1047Base() : base()
 		{
 		
-				this._DateAdded = (DateTime?) null;
+				this._DateAdded = null;
 			
-				this._DateModified = (DateTime?) null;
+				this._DateModified = null;
 			
-				this._UpdatedBy = (int?) null;
+				this._UpdatedBy = null;
 			
 			this.UserID = 0;
-			this.Title = (string) null;
-			this.TransactionID = (int?) null;
+			this.Title = null;
+			this.TransactionID = null;
 
 		}
 		#endregion
